@@ -1,0 +1,7 @@
+namespace AlleRia.Graph.Abstractions.Enums;
+public enum CheckpointResult
+{
+    Unknown,
+    Passed,
+    Failed
+}

@@ -1,0 +1,8 @@
+namespace AlleRia.Graph.Abstractions.Enums;
+public enum EdgeTypes
+{
+    Relationship,
+    Workflow,
+    Policy,
+    Layout
+}

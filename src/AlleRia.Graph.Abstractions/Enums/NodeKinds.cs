@@ -1,0 +1,7 @@
+namespace AlleRia.Graph.Abstractions.Enums;
+public enum NodeKinds
+{
+    Virtual,
+    Template,
+    Instance
+}

@@ -1,0 +1,8 @@
+namespace AlleRia.Graph.Abstractions.Enums;
+public enum PropertyScopes
+{
+    Data,
+    UI,
+    System,
+    Metadata
+}
