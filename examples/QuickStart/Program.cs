@@ -11,7 +11,8 @@ Console.WriteLine($"Parsed equal:  {NodeKey.Parse(key.Canonical) == key}");
 
 Console.WriteLine($"Super admin:   {Users.SuperAdminId}");
 Console.WriteLine($"Edge labels:   {EdgeLabels.GetAll().Count}");
-Console.WriteLine($"Rule type:     {RuleType.FromName("Pattern")} = {RuleType.FromName("Pattern").Value}");
+var pattern = RuleType.FromName("Pattern");
+Console.WriteLine($"Rule type:     {pattern} = {pattern.Value}");
 
 // A workspace item added to a user's state is linked to its root by a synthetic edge.
 var state = new UserState { Root = new TreeItem { Id = NodeKeyExtensions.Node(Users.WorkspacesHeaderId), Name = "Workspaces" } };
