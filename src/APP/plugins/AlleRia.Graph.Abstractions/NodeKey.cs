@@ -77,7 +77,7 @@ namespace AlleRia.Graph.Abstractions
         {
             return NamespaceId == other.NamespaceId &&
                    EntityTypeId == other.EntityTypeId &&
-                   (InstanceId == null ? other.InstanceId == null : other.InstanceId != null && InstanceId == other.InstanceId);
+                   InstanceId == other.InstanceId;
         }
 
         /// <summary>
