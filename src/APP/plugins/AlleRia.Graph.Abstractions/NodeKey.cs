@@ -160,13 +160,11 @@ namespace AlleRia.Graph.Abstractions
             if (!int.TryParse(parts[1], out var entityTypeId) || !Enum.IsDefined(typeof(EntityTypes), entityTypeId))
                 throw new FormatException($"Invalid EntityTypes value: {parts[1]}");
 
-            EntityTypes entityType = (EntityTypes)entityTypeId;
-
             Guid? instanceId = null;
             if (!string.IsNullOrEmpty(parts[2]) && Guid.TryParse(parts[2], out var instance))
                 instanceId = instance;
 
-            return new NodeKey(namespaceId, entityType, instanceId);
+            return new NodeKey(namespaceId, (EntityTypes)entityTypeId, instanceId);
         }
 
         /// <summary>
