@@ -1,5 +1,4 @@
 using System;
-using AlleRia.Graph.Abstractions;
 
 namespace AlleRia.Graph.Abstractions
 {
